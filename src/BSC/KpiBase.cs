@@ -63,4 +63,9 @@ namespace SampleExcel.BSC {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string TargetInformation;
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public class KpiTemplate : KpiBase {
+    }
 }

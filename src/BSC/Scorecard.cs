@@ -162,4 +162,31 @@ namespace SampleExcel.BSC {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int KpiDepth;
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public class MasterTemplate : ScorecardBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public class StrategyMap : CommonBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlternateGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlternateGroupTemplate))]
+    public class AlternateGroupBase : CommonBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public class AlternateGroup : AlternateGroupBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public class AlternateGroupTemplate : AlternateGroupBase {
+    }
 }

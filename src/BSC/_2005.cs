@@ -265,4 +265,36 @@ namespace SampleExcel.BSC {
         
         Error,
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public enum AlternateGroupType {
+        
+        AlternateGroup,
+        
+        AlternateGroupTemplate,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public enum CellType {
+        
+        Actual,
+        
+        Target,
+        
+        Banding,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public enum CustomPropertyType {
+        
+        Text,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.microsoft.com/businessintelligence/scorecard")]
+    public enum Direction {
+        
+        Up,
+        
+        Down,
+    }
 }

@@ -95,6 +95,8 @@ namespace ScorecardServer
 				writer.WriteStartElement("soap", "Fault", SoapNamespace);
 				writer.WriteElementString("faultcode", "soap:Server");
 				writer.WriteElementString("faultstring", e.Message);
+				// A fault with a detail element is about the body, not the headers.
+				writer.WriteElementString("detail", "");
 				writer.WriteEndElement();
 				context.Response.StatusCode = 500;
 			}

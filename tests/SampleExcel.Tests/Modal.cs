@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SampleExcel.Tests
 {
@@ -32,12 +35,25 @@ namespace SampleExcel.Tests
 			}
 		}
 
-		/// <summary>Runs the action and returns the caption and text of each message box it shows, closing them.</summary>
-		public static List<string> Messages(Action action)
+		/// <summary>
+		/// Runs the action and returns the caption and text of each message box it shows, closing them.
+		/// A slicing dialog is handed to answer, or cancelled when there is none.
+		/// </summary>
+		public static List<string> Messages(Action action, Action<DimensionSlicer> answer = null)
 		{
 			List<string> messages = new List<string>();
 			Run(action, form =>
 			{
+				DimensionSlicer slicer = form as DimensionSlicer;
+				if (slicer != null)
+				{
+					messages.Add("dialog shown");
+					if (answer != null)
+						answer(slicer);
+					else
+						slicer.CancelButton.PerformClick();
+					return;
+				}
 				FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 				messages.Add(form.Text + ": " + (text == null ? "" : text.GetValue(form)));
 				form.Close();

@@ -2,7 +2,6 @@
 // program. It holds only the members that SampleExcel and the stand-in host call, keeps the cells in
 // memory and reads the workbook document (src/SampleExcel.xml): sheets of cells, named ranges and controls.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
@@ -33,7 +32,7 @@ namespace Microsoft.Office.Interop.Excel
 		public Sheets Worksheets { get; } = new Sheets();
 
 		/// <summary>The first sheet of the document is active when it opens.</summary>
-		public object ActiveSheet { get; set; }
+		public object ActiveSheet { get; private set; }
 
 		/// <summary>Reads the document: sheet, cell, name and control elements.</summary>
 		public Workbook(string path)
@@ -43,7 +42,7 @@ namespace Microsoft.Office.Interop.Excel
 			foreach (XmlElement sheetElement in document.DocumentElement.SelectNodes("sheet"))
 			{
 				Worksheet sheet = new Worksheet(this, sheetElement.GetAttribute("name"));
-				Worksheets.Add(sheet);
+				Worksheets.sheets.Add(sheet);
 				foreach (XmlElement element in sheetElement.SelectNodes("name"))
 					names[element.GetAttribute("name")] = sheet.Parse(element.GetAttribute("ref"));
 				foreach (XmlElement element in sheetElement.SelectNodes("cell"))
@@ -67,7 +66,7 @@ namespace Microsoft.Office.Interop.Excel
 					control = new CommandButton();
 				sheet.controls[element.GetAttribute("name")] = new OLEObject(control);
 			}
-			ActiveSheet = Worksheets[1];
+			ActiveSheet = Worksheets.sheets[0];
 		}
 
 		/// <summary>The range that a name of the document refers to, or null.</summary>
@@ -85,42 +84,29 @@ namespace Microsoft.Office.Interop.Excel
 				Open();
 		}
 
-		/// <summary>Raises BeforeClose; returns false when a handler cancels the close.</summary>
-		public bool Close()
+		/// <summary>Raises BeforeClose.</summary>
+		public void Close()
 		{
 			bool cancel = false;
 			if (BeforeClose != null)
 				BeforeClose(ref cancel);
-			return !cancel;
 		}
 	}
 
-	public class Sheets : IEnumerable
+	public class Sheets
 	{
-		private readonly List<Worksheet> sheets = new List<Worksheet>();
+		internal readonly List<Worksheet> sheets = new List<Worksheet>();
 
-		internal void Add(Worksheet sheet)
-		{
-			sheets.Add(sheet);
-		}
-
-		/// <summary>A sheet by its name or by its number from 1.</summary>
+		/// <summary>A sheet by its name.</summary>
 		public object this[object index]
 		{
 			get
 			{
-				if (index is int)
-					return sheets[(int)index - 1];
 				Worksheet sheet = sheets.Find(s => s.Name == (string)index);
 				if (sheet == null)
 					throw new ArgumentException("No sheet named " + index);
 				return sheet;
 			}
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return sheets.GetEnumerator();
 		}
 	}
 

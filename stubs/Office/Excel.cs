@@ -136,7 +136,7 @@ namespace Microsoft.Office.Interop.Excel
 	public class Worksheet
 	{
 		internal readonly Dictionary<string, OLEObject> controls = new Dictionary<string, OLEObject>();
-		internal readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
+		private readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
 		private readonly Workbook workbook;
 
 		internal Worksheet(Workbook workbook, string name)
@@ -216,9 +216,15 @@ namespace Microsoft.Office.Interop.Excel
 			return new Range(this, int.Parse(reference.Substring(i)), column, 1, 1);
 		}
 
+		/// <summary>A cell's key: its row in the high half, its column in the low half.</summary>
+		private static long Key(int row, int column)
+		{
+			return ((long)row << 32) | (uint)column;
+		}
+
 		internal Cell GetCell(int row, int column, bool create)
 		{
-			long key = ((long)row << 32) | (uint)column;
+			long key = Key(row, column);
 			Cell cell;
 			if (!cells.TryGetValue(key, out cell) && create)
 				cells[key] = cell = new Cell();
@@ -227,7 +233,7 @@ namespace Microsoft.Office.Interop.Excel
 
 		internal void SetCell(int row, int column, Cell cell)
 		{
-			long key = ((long)row << 32) | (uint)column;
+			long key = Key(row, column);
 			if (cell == null)
 				cells.Remove(key);
 			else
@@ -285,11 +291,16 @@ namespace Microsoft.Office.Interop.Excel
 			get { return Worksheet.GetCell(Row, Column, false); }
 		}
 
-		private void Set(Action<Cell> change)
+		private void ForEachCell(Action<int, int> action)
 		{
 			for (int row = Row; row < Row + rows; row++)
 				for (int column = Column; column < Column + columns; column++)
-					change(Worksheet.GetCell(row, column, true));
+					action(row, column);
+		}
+
+		private void Set(Action<Cell> change)
+		{
+			ForEachCell((row, column) => change(Worksheet.GetCell(row, column, true)));
 		}
 
 		/// <summary>A number is kept as a double; a text typed with a leading apostrophe is kept without it.</summary>
@@ -357,9 +368,7 @@ namespace Microsoft.Office.Interop.Excel
 		/// <summary>Empties the values and formats of the range.</summary>
 		public object Clear()
 		{
-			for (int row = Row; row < Row + rows; row++)
-				for (int column = Column; column < Column + columns; column++)
-					Worksheet.SetCell(row, column, null);
+			ForEachCell((row, column) => Worksheet.SetCell(row, column, null));
 			return true;
 		}
 

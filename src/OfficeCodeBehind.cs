@@ -294,10 +294,17 @@ namespace SampleExcel
 			  HandleError("Must open a scorecard first");
 		  else
 		  {
-			  if( dimensionSlicer.ShowDialog() == DialogResult.OK )
+			  try
 			  {
-				  slicers = dimensionSlicer.Slicers;
-				  RenderScorecard();
+				  if( dimensionSlicer.ShowDialog() == DialogResult.OK )
+				  {
+					  slicers = dimensionSlicer.Slicers;
+					  RenderScorecard();
+				  }
+			  }
+			  catch (Exception E)
+			  {
+				  HandleError(E.Message);
 			  }
 		  }
 	  }

@@ -71,7 +71,6 @@ namespace SampleExcel.Tests
 			TreeNode all = slicer.Controls.OfType<TreeView>().Single().Nodes[0].Nodes[0].Nodes[0];
 			all.Expand();
 			all.Nodes.Cast<TreeNode>().Single(n => n.Text == "2026").Checked = true;
-			slicer.AcceptButton.PerformClick();
 		}
 
 		[Fact]
@@ -136,7 +135,11 @@ namespace SampleExcel.Tests
 		{
 			Run("click buttonLink");
 			Run("choose listScorecards 1");
-			Assert.Equal(new[] { "dialog shown" }, Modal.Messages(() => host.Run("click buttonDimensions", TextWriter.Null), Check2026));
+			Assert.Equal(new[] { "dialog shown" }, Modal.Messages(() => host.Run("click buttonDimensions", TextWriter.Null), slicer =>
+			{
+				Check2026(slicer);
+				slicer.AcceptButton.PerformClick();
+			}));
 			Assert.Equal(new[] { "210", "200", "100%", "5" }, "BCDE".Select(c => Text(data, c + "7")));
 			Assert.Equal(new[] { "100", "80" }, "BC".Select(c => Text(data, c + "9")));
 			// The checks stay for the same scorecard; Cancel keeps the grid.
@@ -166,6 +169,23 @@ namespace SampleExcel.Tests
 			Assert.Equal(2, messages.Count);
 			Assert.StartsWith("An Error Has Occured: Cube", messages[1]);
 			Assert.Equal(new[] { "90", "100", "90%", "3" }, "BCDE".Select(c => Text(data, c + "6")));
+		}
+
+		[Fact]
+		public void SlicingWhenTheServerHasGoneShowsTheError()
+		{
+			ServerFixture gone = new ServerFixture();
+			Run("type webServiceURL " + gone.Url);
+			Run("click buttonLink");
+			Run("choose listScorecards 1");
+			var messages = Modal.Messages(() => host.Run("click buttonDimensions", TextWriter.Null), slicer =>
+			{
+				Check2026(slicer);
+				gone.Dispose();
+				slicer.AcceptButton.PerformClick();
+			});
+			Assert.Equal(2, messages.Count);
+			Assert.StartsWith("An Error Has Occured: ", messages[1]);
 		}
 
 		[Fact]

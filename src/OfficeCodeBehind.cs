@@ -74,8 +74,8 @@ namespace SampleExcel
 		  object result;
 		  try
 		  {
-			  OLEObject r = (OLEObject)sheet.OLEObjects(name);
-			  result = r.Object;
+			  OLEObject control = (OLEObject)sheet.OLEObjects(name);
+			  result = control.Object;
 		  }
 		  catch
 		  {
@@ -160,11 +160,11 @@ namespace SampleExcel
 			  if( index < 0 || index >= loadedScorecards.Length )
 				  return;
 			  int scId = -1;
-			  object scoObj = loadedScorecards[index].ObjectId;
+			  object objectId = loadedScorecards[index].ObjectId;
 			  // A null or empty ObjectId leaves scId at -1, so nothing is loaded. A non-numeric
 			  // one throws, and the error goes to the message box.
-			  if( scoObj != null && "" != scoObj.ToString() )
-				  scId = int.Parse(scoObj.ToString());
+			  if( objectId != null && "" != objectId.ToString() )
+				  scId = int.Parse(objectId.ToString());
 			  if( scId > -1 )
 			  {
 				  loadedScorecardId = scId;
@@ -197,7 +197,7 @@ namespace SampleExcel
 	  /// </summary>
 	  private int RenderScorecardRow(SampleExcel.BSC.KpiValue node,  int row, int depth)
 	  {
-		  int a = 0;
+		  int rowsBelow = 0;
 		  // The leading apostrophe makes Excel store the cell as text, so the indenting spaces are
 		  // kept. Depth 2 pads to 9 characters: the apostrophe and 8 spaces.
 		  string prefix = "'";
@@ -232,22 +232,22 @@ namespace SampleExcel
 		  ((Range)this.dataWorkSheet.Cells[row, col + 3]).NumberFormat = "0%";
 		  ((Range)this.dataWorkSheet.Cells[row, col + 4]).Value2 = node.InBand;
 		  ((Range)this.dataWorkSheet.Cells[row, col + 5]).Value2 = node.Banding.NumberOfBands;
-		  Range planObjectCell = (Range)this.dataWorkSheet.Cells[row, col + 6];
+		  Range statusCell = (Range)this.dataWorkSheet.Cells[row, col + 6];
 		  Color fontColor = GetBandColor(node.InBand, node.Banding.NumberOfBands);
-		  planObjectCell.Font.Color = ColorTranslator.ToOle(fontColor);
-		  planObjectCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
+		  statusCell.Font.Color = ColorTranslator.ToOle(fontColor);
+		  statusCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 
-		  int row2 = row + 1;
-		  int w;
+		  int childRow = row + 1;
+		  int childRows;
 		  foreach (SampleExcel.BSC.KpiValue kpi in node.Children)
 		  {
 			  // Plus one counts the child's own row on top of its descendants, keeping the next
 			  // sibling below the whole subtree.
-			  w = this.RenderScorecardRow(kpi, row2, depth + 1) + 1;
-			  a = a + w;
-			  row2 = row2 + w;
+			  childRows = this.RenderScorecardRow(kpi, childRow, depth + 1) + 1;
+			  rowsBelow = rowsBelow + childRows;
+			  childRow = childRow + childRows;
 		  }
-		  return a;
+		  return rowsBelow;
 	  }
 	  /// <summary>
 	  /// Maps a band to a color from red at band 1, through yellow, to green at the last band. The

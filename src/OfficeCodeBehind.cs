@@ -91,8 +91,7 @@ namespace SampleExcel
 
 	  protected string GetWebServiceURL()
 	  {
-		  string sRes = webServiceURL.Text.ToString();
-		  return sRes;
+		  return webServiceURL.Text.ToString();
 	  }
 
 	  private void ClearData()
@@ -187,8 +186,7 @@ namespace SampleExcel
 		  ClearDataGrid();
 		  SampleExcel.BSC.KpiValue kpiResult = this.bscService.QueryAllKpiData(loadedScorecardId, slicers);
 
-		  int row = this.dataGridStart.Row;
-		  int added = this.RenderScorecardRow(kpiResult, row, 0);
+		  this.RenderScorecardRow(kpiResult, this.dataGridStart.Row, 0);
 	  }
 	  /// <summary>
 	  /// Writes one node and its subtree starting at the given row, children directly below in
@@ -255,7 +253,6 @@ namespace SampleExcel
 	  /// </summary>
 	  private Color GetBandColor(int band, int bands)
 	  {
-		  Color color = Color.Black;
 		  if(band < 1)
 			  band = 1;
 		  if(band > bands)
@@ -285,8 +282,7 @@ namespace SampleExcel
 			  g = (int)(green + 0.5);
 			  b = (int)(blue + 0.5);
 		  }
-		  color = System.Drawing.Color.FromArgb(r, g, b);
-		  return color;
+		  return System.Drawing.Color.FromArgb(r, g, b);
 	  }
 	  private void buttonDimensions_Click()
 	  {

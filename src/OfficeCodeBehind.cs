@@ -224,13 +224,13 @@ namespace SampleExcel
 		  // the cells before it would have them overwritten.
 		  rowTemplate.Copy(this.dataWorkSheet.Cells[row, col]);
 		  ((Range)this.dataWorkSheet.Cells[row, col]).Value2 = prefix;
-		  ((Range)this.dataWorkSheet.Cells[row, col + 1]).Value2 = node.Value;
-		  ((Range)this.dataWorkSheet.Cells[row, col + 2]).Value2 = node.TargetValue;
-		  ((Range)this.dataWorkSheet.Cells[row, col + 3]).Value2 = node.NormalizedBandValue / 100M;
-		  ((Range)this.dataWorkSheet.Cells[row, col + 3]).NumberFormat = "0%";
-		  ((Range)this.dataWorkSheet.Cells[row, col + 4]).Value2 = node.InBand;
-		  ((Range)this.dataWorkSheet.Cells[row, col + 5]).Value2 = node.Banding.NumberOfBands;
-		  Range statusCell = (Range)this.dataWorkSheet.Cells[row, col + 6];
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Actual]).Value2 = node.Value;
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Target]).Value2 = node.TargetValue;
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Score]).Value2 = node.NormalizedBandValue / 100M;
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Score]).NumberFormat = "0%";
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Band]).Value2 = node.InBand;
+		  ((Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Bands]).Value2 = node.Banding.NumberOfBands;
+		  Range statusCell = (Range)this.dataWorkSheet.Cells[row, col + (int)DataColIndex.Status];
 		  Color fontColor = GetBandColor(node.InBand, node.Banding.NumberOfBands);
 		  statusCell.Font.Color = ColorTranslator.ToOle(fontColor);
 		  statusCell.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
